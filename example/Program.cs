@@ -25,23 +25,24 @@ public static class Program
     {
         string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         GameObject[] slots = scene.Take(3).ToArray();
+        Collider2D[] colliders = words.Select(word => new Collider2D { tag = word }).ToArray();
         Input.heldButtons.Clear();
         Input.heldButtons.UnionWith(words);
         PlayButtonHolder.canShowable = OptionsButtonHolder.canShowable = ExitButtonHolder.canShowable =
             words.Contains("show");
 
-        foreach (string word in words)
+        foreach (Collider2D col in colliders)
         {
-            Send(slots, "OnTriggerEnter2D", new Collider2D { tag = word });
+            Send(slots, "OnTriggerEnter2D", col);
         }
         Send(scene, "Update");
         Animator anim = scene[3].GetComponent<Animator>();
         string result = $"shown {string.Join("/", slots.Select(slot => slot.GetComponent<Image>().enabled))}"
             + $" in {PlayButtonHolder.isIn}/{OptionsButtonHolder.isIn}/{ExitButtonHolder.isIn}"
             + $" isShot {anim.GetBool("isShot")} isBuilding {anim.GetBool("isBuilding")}";
-        foreach (string word in words)
+        foreach (Collider2D col in colliders)
         {
-            Send(slots, "OnTriggerExit2D", new Collider2D { tag = word });
+            Send(slots, "OnTriggerExit2D", col);
         }
         return result;
     }
